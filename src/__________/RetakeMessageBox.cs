@@ -1,7 +1,7 @@
 using System.Drawing.Text;
 using System.Windows.Forms;
 
-using ADSKD.RFID;
+using ADSDK.RFID;
 
 namespace NewPassive
 {

@@ -1,0 +1,8 @@
+namespace NewPassive
+{
+    public enum SoftwareLanguage
+    {
+        Chinese = 0,
+        English = 1,
+    }
+}
