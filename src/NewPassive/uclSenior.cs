@@ -328,9 +328,9 @@ namespace NewPassive
                 txtCanLocal.Text = tmpData.Substring(index++ * 2, 2) + txtCanLocal.Text;
 
                 txtCanMask.Text = tmpData.Substring(index++ * 2, 2);
-                txtCanMask.Text += tmpData.Substring(index++ * 2, 2);
-                txtCanMask.Text += tmpData.Substring(index++ * 2, 2);
-                txtCanMask.Text += tmpData.Substring(index++ * 2, 2);
+                txtCanMask.Text = tmpData.Substring(index++ * 2, 2) + txtCanMask.Text;
+                txtCanMask.Text = tmpData.Substring(index++ * 2, 2) + txtCanMask.Text;
+                txtCanMask.Text = tmpData.Substring(index++ * 2, 2) + txtCanMask.Text;
             }
             catch (Exception exp)
             {
